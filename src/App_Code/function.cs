@@ -6,7 +6,7 @@ namespace EvreTix.Common
 {
     public static class function
     {
-        public static void AccessRulo()
+        public static void AccessRule()
         {
             string rule = ConfigurationManager.AppSettings["AccessRule"];
             HttpContext context = HttpContext.Current;

@@ -11,7 +11,7 @@ public partial class manage_Collection_AutoCollecte : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {
-        function.AccessRulo();
+        function.AccessRule();
         EvreTix.BLL.B_Admin adminB = new EvreTix.BLL.B_Admin();
         adminB.CheckIsLogin();
     }
